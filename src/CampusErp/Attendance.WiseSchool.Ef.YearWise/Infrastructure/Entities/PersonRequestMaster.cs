@@ -1,0 +1,18 @@
+using System;
+
+namespace Solvemex.CampusErp.Ef.YearWise.Infrastructure.Entities
+{
+    public class PersonRequestMaster
+    {
+        public int PersonRequestMasterId { get; set; }
+        public int? SchoolUniqueId { get; set; }
+        public string RequestName { get; set; }
+        public int? SerialNo { get; set; }
+        public int? InsertPersonId { get; set; }
+        public DateTime? InsertTime { get; set; }
+        public int? LastUpdatePersonId { get; set; }
+        public DateTime? LastUpdateTime { get; set; }
+        public int? EStatus { get; set; }
+        public int ERequestFor { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Solvemex.CampusErp.Ef.YearWise.Infrastructure.Entities;
+
+public partial class ComptRegularResult
+{
+    public int ComptRegularResultId { get; set; }
+
+    public int? ComptResultDetailId { get; set; }
+
+    public int? TickedAnswerNo { get; set; }
+}

@@ -1,0 +1,20 @@
+namespace Solvemex.CampusErp.Ef.YearWise.Infrastructure.Entities;
+
+public class MatrixLeft
+{
+    public int MatrixLeftId { get; set; }
+
+    public int? ExamQuestionSerializedId { get; set; }
+
+    public int? SerialNo { get; set; }
+
+    public string? ElementName { get; set; }
+
+    public double? CorrectMarks { get; set; }
+
+    public double? IncorrectMarks { get; set; }
+
+    public int? AnswerType { get; set; }
+
+    public double? PartialMarks { get; set; }
+}

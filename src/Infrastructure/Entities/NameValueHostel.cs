@@ -1,0 +1,12 @@
+namespace Solvemex.CampusErp.Ef.YearWise.Infrastructure.Entities;
+
+public class NameValueHostel
+{
+    public int NameValueHostelId { get; set; }
+
+    public int? SchoolUniqueId { get; set; }
+
+    public string? Name { get; set; }
+
+    public string? Value { get; set; }
+}

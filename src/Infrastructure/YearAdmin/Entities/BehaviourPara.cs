@@ -1,0 +1,17 @@
+using System;
+
+namespace Solvemex.CampusErp.Ef.YearWise.Infrastructure.Entities
+{
+    public partial class BehaviourPara
+    {
+        public int BehaviourParaId { get; set; }
+        public int? BehaviourParaMasterId { get; set; }
+        public string? Name { get; set; }
+        public int? SerialNo { get; set; }
+        public DateTime? InsertTime { get; set; }
+        public DateTime? LastUpdateTime { get; set; }
+        public int? InsertPersonId { get; set; }
+        public int? LastUpdatePersonId { get; set; }
+        public int? EStatus { get; set; }
+    }
+}

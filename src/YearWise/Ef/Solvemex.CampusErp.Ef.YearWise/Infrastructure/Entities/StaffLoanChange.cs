@@ -1,0 +1,20 @@
+using System;
+
+namespace Solvemex.CampusErp.Ef.YearWise.Infrastructure.Entities;
+
+public partial class StaffLoanChange
+{
+    public int StaffLoanChangesId { get; set; }
+
+    public int? StaffLoanId { get; set; }
+
+    public decimal? Amount { get; set; }
+
+    public int? EDeductRule { get; set; }
+
+    public string? Reason { get; set; }
+
+    public DateTime? InsertTime { get; set; }
+
+    public int? CreaterPersonId { get; set; }
+}
