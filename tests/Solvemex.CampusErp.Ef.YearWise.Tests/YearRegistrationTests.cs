@@ -25,10 +25,11 @@ public class YearRegistrationTests
     [Fact]
     public void EachListedYearGetsItsOwnContextOnItsOwnDatabase()
     {
-        using var scope = Register(["2023-24", "2024-25", "2024-25_even"]).CreateScope();
+        List<string> years = ["2023-24", "2024-25", "2024-25_even"];
+        using var scope = Register(years).CreateScope();
         var provider = Provider(scope);
 
-        var opened = new[] { "2023-24", "2024-25", "2024-25_even" }
+        var opened = years
             .Select(year => provider.GetYearDatabaseContext(year))
             .Select(context => (context.GetType().Name, context.Database.GetConnectionString()));
 
