@@ -16,12 +16,15 @@ public class YearModelTests
         using var scope = YearRegistrationTests.Register(["2024-25_odd"]).CreateScope();
         var context = Open(scope);
 
+        // The AdminServer repeats of StandardFeeGroup and StockDistribution stay out of the model.
         var entityClasses = typeof(Student).Assembly.GetTypes()
-            .Where(t => t.Namespace == typeof(Student).Namespace).OrderBy(t => t.Name).ToList();
+            .Where(t => t.Namespace == typeof(Student).Namespace)
+            .Except([typeof(StandardfeeGroup), typeof(StockDistriBution)]).OrderBy(t => t.Name).ToList();
         var model = context.Model.GetEntityTypes().OrderBy(e => e.ClrType.Name).ToList();
-        Assert.Equal(598, entityClasses.Count);
+        Assert.Equal(596, entityClasses.Count);
         Assert.Equal(entityClasses, model.Select(e => e.ClrType));
         Assert.All(model, e => Assert.NotNull(e.FindPrimaryKey()));
+        Assert.Equal(596, model.Select(e => e.GetTableName()).Distinct(StringComparer.OrdinalIgnoreCase).Count());
 
         var sql = context.Alumni.Where(a => a.City == "Pune").Select(a => a.AlumniId).ToQueryString();
         Assert.Equal("SELECT [a].[AlumniId]\nFROM [Alumni] AS [a]\nWHERE [a].[City] = N'Pune'", sql.ReplaceLineEndings("\n"));

@@ -971,10 +971,6 @@ public class YearWiseDbContext : DbContext
 
     public virtual DbSet<StandardResultDetail> StandardResultDetails { get; set; }
 
-    public virtual DbSet<StandardfeeGroup> StandardfeeGroups { get; set; }
-
-    public virtual DbSet<StockDistriBution> StockDistriButions { get; set; }
-
     public virtual DbSet<StockDistribution> StockDistributions { get; set; }
 
     public virtual DbSet<StockDistributionGroup> StockDistributionGroups { get; set; }
