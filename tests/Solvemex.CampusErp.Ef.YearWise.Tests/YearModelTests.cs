@@ -28,6 +28,10 @@ public class YearModelTests
 
         var sql = context.Alumni.Where(a => a.City == "Pune").Select(a => a.AlumniId).ToQueryString();
         Assert.Equal("SELECT [a].[AlumniId]\nFROM [Alumni] AS [a]\nWHERE [a].[City] = N'Pune'", sql.ReplaceLineEndings("\n"));
+
+        // Strings the entities leave optional are queried for NULL, not ruled out as NOT NULL columns.
+        Assert.EndsWith("WHERE [p].[Mobile2] IS NULL", context.People.Where(p => p.Mobile2 == null).Select(p => p.PersonId).ToQueryString());
+        Assert.EndsWith("WHERE [l].[LeaveReason] IS NULL", context.LeaveApplications.Where(l => l.LeaveReason == null).Select(l => l.LeaveApplicationId).ToQueryString());
     }
 
     [Fact]

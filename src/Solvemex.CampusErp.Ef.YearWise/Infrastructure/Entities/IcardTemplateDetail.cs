@@ -1,3 +1,5 @@
+#nullable disable
+
 namespace Solvemex.CampusErp.Ef.YearWise.Infrastructure.Entities;
 
 /// <summary>

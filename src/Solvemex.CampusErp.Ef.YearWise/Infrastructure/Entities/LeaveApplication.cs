@@ -12,7 +12,7 @@ public partial class LeaveApplication
     public int LeaveApplicationId { get; set; }
     public int? ApplicantId { get; set; }
     public decimal? TotalDays { get; set; }
-    public string LeaveReason { get; set; }
+    public string? LeaveReason { get; set; }
     public int? LeaveStatus { get; set; }
     public string ApplicantNote { get; set; } = null!;
     public string ApproverNote { get; set; } = null!;

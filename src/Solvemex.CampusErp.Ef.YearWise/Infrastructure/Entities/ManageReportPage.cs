@@ -27,7 +27,7 @@ public partial class ManageReportPage
     public int? EReportPageFileType { get; set; }
     public int? EBorderType { get; set; }
     public int? EReportHeader { get; set; }
-    public string ReportStyle { get; set; }
+    public string? ReportStyle { get; set; }
     public int? EFileStorageServer { get; set; }
     /// <summary>
     /// Used for if treeview hide feature is required for any report

@@ -1,3 +1,5 @@
+#nullable disable
+
 using System;
 
 namespace Solvemex.CampusErp.Ef.YearWise.Infrastructure.Entities
