@@ -16,10 +16,8 @@ public class YearModelTests
         using var scope = YearRegistrationTests.Register(["2024-25_odd"]).CreateScope();
         var context = Open(scope);
 
-        // The AdminServer repeats of StandardFeeGroup and StockDistribution stay out of the model.
         var entityClasses = typeof(Student).Assembly.GetTypes()
-            .Where(t => t.Namespace == typeof(Student).Namespace)
-            .Except([typeof(StandardfeeGroup), typeof(StockDistriBution)]).OrderBy(t => t.Name).ToList();
+            .Where(t => t.Namespace == typeof(Student).Namespace).OrderBy(t => t.Name).ToList();
         var model = context.Model.GetEntityTypes().OrderBy(e => e.ClrType.Name).ToList();
         Assert.Equal(596, entityClasses.Count);
         Assert.Equal(entityClasses, model.Select(e => e.ClrType));
