@@ -30,10 +30,10 @@ namespace Solvemex.CampusErp.Ef.YearWise.Extensions
                     var contextClass = types.First(x => x.Name == contextClassName);
 
                     var methodName = "Add_" + contextClass.Name;
-                    var genericMethod = typeof(DbServiceExtensions)
+                    var addMethod = typeof(DbServiceExtensions)
                         .GetMethod(methodName, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
 
-                    genericMethod?.Invoke(null, parameters);
+                    addMethod?.Invoke(null, parameters);
                 }
             }
 
